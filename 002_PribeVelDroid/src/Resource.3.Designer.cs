@@ -17,6 +17,39 @@ namespace PribeVel.Droid
             }
         }
 
+        public partial class Drawable
+        {
+            // aapt resource value: 0x7f020000
+            public const int heart = 2130837504;
+
+            // aapt resource value: 0x7f020001
+            public const int icon = 2130837505;
+
+            static Drawable()
+            {
+                Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+
+            private Drawable()
+            {
+            }
+        }
+
+        public partial class Layout
+        {
+            // aapt resource value: 0x7f030000
+            public const int Toolbar = 2130903040;
+
+            static Layout()
+            {
+                Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+
+            private Layout()
+            {
+            }
+        }
+
         public class Xml
         {
             // aapt resource value: 0x7f080000

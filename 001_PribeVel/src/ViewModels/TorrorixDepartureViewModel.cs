@@ -142,8 +142,8 @@ namespace PribeVel.ViewModels
 
             var delay = Departure.RealtimeDepartureTime - Departure.PlannedDepartureTime;
             var delayMinutes = DateTimeHelper.GetMinutes(delay);
-            // The "+" is always prefixed. If GetMinutes returns 3, the text is "(+3)".
-            return "(+" + delayMinutes + ")";
+            // A delay gets a "+": if GetMinutes returns 3, the text is "(+3)"; -2 gives "(-2)".
+            return "(" + (delayMinutes < 0 ? "" : "+") + delayMinutes + ")";
         }
     }
 }

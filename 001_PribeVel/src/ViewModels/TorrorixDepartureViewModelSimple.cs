@@ -124,8 +124,8 @@ namespace PribeVel.ViewModels
 
             var delay = Departure.RealtimeDepartureTime - Departure.PlannedDepartureTime;
             var delayMinutes = DateTimeHelper.GetMinutes(delay);
-            // If GetMinutes returns 5, the text is "(+5)".
-            return "(+" + delayMinutes + ")";
+            // If GetMinutes returns 5, the text is "(+5)"; -2 gives "(-2)".
+            return "(" + (delayMinutes < 0 ? "" : "+") + delayMinutes + ")";
         }
     }
 }

@@ -82,10 +82,10 @@ namespace PribeVel.Views
                 return "";
             }
             
-            // The difference is passed as raw timestamps; the sign is not checked, so an early
-            // departure would read as "(+-2)" rather than a negative hint.
+            // The difference is passed as raw timestamps; a delay reads "(+3)" and an early
+            // departure keeps its own sign, "(-2)".
             int delayMinutes = DateTimeHelper.GetMinutes(GetRealtimeTimestamp() - GetPlannedTimestamp());
-            return "(+" + delayMinutes + ")";
+            return "(" + (delayMinutes < 0 ? "" : "+") + delayMinutes + ")";
         }
     }
 }

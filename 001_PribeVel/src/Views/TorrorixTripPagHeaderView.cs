@@ -107,8 +107,8 @@ namespace PribeVel.Views
             {
                 if (!_tripType.Equals(TripPageHeaderView.TripPageType.Favourite))
                 {
-                    // Added without row or column, so the view lands in cell 0,0 together with the
-                    // date time button.
+                    // Added without row or column: the view keeps the cell the base gives it,
+                    // beside the date time button.
                     lowerLayout.Children.Add(GetRefreshView());
                 }
             }

@@ -39,7 +39,7 @@ namespace PribeVel.Tests
 
         public static void Tap(View view)
         {
-            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
+            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
             {
                 tap.SendTapped(view);
             }

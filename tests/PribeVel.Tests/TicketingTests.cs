@@ -132,18 +132,12 @@ namespace PribeVel.Tests
             var trip = new Trip { Legs = { new TripLeg { MeansOfTransport = means } } };
             AppConfig.Instance.TripView_ShowShoppingCartIcon = showShoppingCart;
             int taps = 0;
-            try
-            {
-                var block = CompanionObjectFactory.Create<TicketingCustomizer>().GetTicketInfoForTripOverview(trip, new Command(() => taps++));
-                Host.Tap(block);
 
-                Assert.Equal(text, ((Label)block.Children[0]).Text);
-                Assert.Equal(0, taps);
-            }
-            finally
-            {
-                AppConfig.Instance.TripView_ShowShoppingCartIcon = true;
-            }
+            var block = CompanionObjectFactory.Create<TicketingCustomizer>().GetTicketInfoForTripOverview(trip, new Command(() => taps++));
+            Host.Tap(block);
+
+            Assert.Equal(text, ((Label)block.Children[0]).Text);
+            Assert.Equal(0, taps);
         }
     }
 }

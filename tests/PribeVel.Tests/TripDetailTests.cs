@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Com.Mentz.Common.CompanionObjects;
 using Com.Mentz.Common.Efa.Basic;
+using Com.Mentz.Common.Util;
 using Com.Mentz.Companion.Efa.Views.Trips;
 using Mentz.Companion.Util;
 using PribeVel.Views;
@@ -119,6 +120,31 @@ namespace PribeVel.Tests
             {
                 CustomLineIconHelper.LineIconImages.Clear();
             }
+        }
+
+        [Theory]
+        [InlineData(false, true)]
+        [InlineData(true, false)]
+        public void BoardingBlockAddsTheEventsExtrasAsTheSettingsAllow(bool onlineBookingAndNoPartialFares, bool shown)
+        {
+            AppConfig.Instance.Booking_EnableOnlineBooking = onlineBookingAndNoPartialFares;
+            AppConfig.Instance.TripCalculation_UsePartialTripFareInformation = !onlineBookingAndNoPartialFares;
+            var boarding = NewBoarding(3);
+            boarding.Predecessor = new TripEvent { PlannedTime = Timestamp(Planned.AddDays(-1)) };
+            boarding.Notes = new List<string> { "Fahrradmitnahme möglich" };
+            boarding.Reports = new List<string> { "Bauarbeiten" };
+            boarding.Tickets = new List<Ticket> { new Ticket { Key = "EZ", Fare = 3.40m } };
+            boarding.BookingInfo = new BookingInfo { Text = "Anmeldung 30 Minuten vorher" };
+            boarding.ChildEvents.Add(new TripEvent { Location = new Location { Name = "Essen West" } });
+
+            var view = GetView(boarding);
+
+            Assert.Equal("14.12.2026", Text(view, "TripEventVisualizer.Label.DayChange"));
+            Assert.Equal("Fahrradmitnahme möglich", Text(view, "TripEventVisualizer.Label.Notes"));
+            Assert.Equal("Bauarbeiten", Text(view, "TripEventVisualizer.Label.Reports"));
+            Assert.Equal("Essen West", Text(view, "TripEventVisualizer.Label.ChildEvent"));
+            Assert.Equal(shown, Text(view, "TripEventVisualizer.Label.Tickets") == "EinzelTicket 3,40 €");
+            Assert.Equal(shown, Text(view, "TripEventVisualizer.Label.Booking") != null);
         }
 
         [Fact]

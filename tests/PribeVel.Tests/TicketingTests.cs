@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Com.Mentz.Common.CompanionObjects;
 using Com.Mentz.Common.Efa.Basic;
@@ -95,8 +94,9 @@ namespace PribeVel.Tests
         [Fact]
         public void EveryConfigurationCarriesBothFeatureFlags()
         {
-            var manager = new TorrorixHTDTicketingManager(new List<HTDConfiguration> { new HTDConfiguration(), new HTDConfiguration() });
+            var manager = CompanionObjectFactory.GetInstance<HTDTicketingManager>();
 
+            Assert.NotEmpty(manager.Configurations);
             Assert.All(manager.Configurations, config => Assert.True(config.Features.UseAlternativeFlow && config.Features.UseBiometrics));
         }
 

@@ -16,8 +16,6 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void SetFlags(params string[] flags)
         {
             Device.SetFlags(flags);
@@ -27,7 +25,6 @@ namespace Xamarin.Forms
         {
             Device.PlatformServices = new Platform.Android.AndroidPlatformServices();
             DependencyService.Register<ISystemResourcesProvider, Platform.Android.SystemResourcesProvider>();
-            IsInitialized = true;
         }
     }
 }

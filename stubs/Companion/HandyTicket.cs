@@ -50,12 +50,9 @@ namespace HandyTicketDE
         public HTDTicketingManager(List<HTDConfiguration> htdConfigs, bool useTestSystem)
         {
             Configurations = htdConfigs;
-            UseTestSystem = useTestSystem;
         }
 
         public IReadOnlyList<HTDConfiguration> Configurations { get; }
-
-        public bool UseTestSystem { get; }
 
         public HTDManagerHelper ManagerHelper => _managerHelper;
 

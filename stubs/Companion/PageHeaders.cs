@@ -13,13 +13,11 @@ namespace Com.Mentz.Companion.Views
 {
     public class DateTimeButton : Button
     {
-        public DateTime SelectedDateTime { get; set; } = DateTime.Now;
-
         public bool IsDepArrChoiceEnabled { get; set; } = true;
 
         public DateTimeButton()
         {
-            Text = SelectedDateTime.ToString("dd.MM.yyyy HH:mm");
+            Text = DateTime.Now.ToString("dd.MM.yyyy HH:mm");
         }
 
         public static DateTimeButton CreateInstance()

@@ -111,9 +111,9 @@ namespace PribeVel.Tests
         }
 
         [Theory]
-        [InlineData(false, true)]
-        [InlineData(true, false)]
-        public void DisruptionHintShowsTheNotifyIconUnlessHidden(bool hideNotifyIcon, bool iconShown)
+        [InlineData(false, true, 1)]
+        [InlineData(true, false, 0)]
+        public void DisruptionHintShowsTheNotifyIconUnlessHidden(bool hideNotifyIcon, bool iconShown, int labelColumn)
         {
             AppConfig.Instance.Disruptions_HideNotifyIcon = hideNotifyIcon;
             var departure = NewDeparture(3);
@@ -123,7 +123,9 @@ namespace PribeVel.Tests
 
             Assert.True(hintLayout.IsVisible);
             Assert.Equal(3, Grid.GetRow(hintLayout));
-            Assert.Equal("Umleitung wegen Bauarbeiten", Host.Find<Label>(hintLayout, "DepartureResultPage.View.DepartureView.Grid.HintLayout.Label.Hint").Text);
+            var hintLabel = Host.Find<Label>(hintLayout, "DepartureResultPage.View.DepartureView.Grid.HintLayout.Label.Hint");
+            Assert.Equal("Umleitung wegen Bauarbeiten", hintLabel.Text);
+            Assert.Equal(labelColumn, Grid.GetColumn(hintLabel));
             Assert.Equal(iconShown, Host.Find<Image>(hintLayout, "DepartureResultPage.View.DepartureView.Grid.HintLayout.Image.HintIcon") != null);
         }
     }

@@ -43,8 +43,7 @@ namespace PribeVel.Views
 		    // Spans two columns of the parent grid, matching the realtime hint width.
 		    hintLayout.SetValue(Grid.ColumnSpanProperty, 2);
 
-			// Without the notify icon, no column definitions are added, yet the label still sets
-			// column 1.
+			// Without the notify icon, no column definitions are added and the label takes column 0.
 			if (!AppConfig.Instance.Disruptions_HideNotifyIcon)
 			{
 			    hintLayout.ColumnDefinitions.Add(new ColumnDefinition
@@ -81,7 +80,7 @@ namespace PribeVel.Views
 			};
 
 			// Column 1 puts the text right of the 24-unit icon column when the icon is shown.
-			hintLabel.SetValue(Grid.ColumnProperty, 1);
+			hintLabel.SetValue(Grid.ColumnProperty, AppConfig.Instance.Disruptions_HideNotifyIcon ? 0 : 1);
 			hintLabel.SetBinding(Label.TextProperty, "HintText");
 
 			hintLayout.Children.Add(hintLabel);

@@ -103,14 +103,14 @@ namespace PribeVel.Tests
             var header = NewTripHeader(TripPageHeaderView.TripPageType.Trip);
             var returnTrip = Find<View>(header, "PageHeaderView.ImageContainer.returntrip");
             Assert.Null(Find<Label>(header, "PageHeaderView.Label.Via"));
-            Assert.Equal(2, Grid.GetRowSpan(returnTrip));
+            Assert.Equal((1, 3), (Grid.GetRow(returnTrip), Grid.GetRowSpan(returnTrip)));
 
             Host.Tap(Find<View>(header, "PageHeaderView.ImageContainer.addvia"));
 
             AssertCell(Find<Label>(header, "PageHeaderView.Label.Via"), 3, 0);
             AssertCell(header.ViaPointInput, 3, 1);
             AssertCell(Find<View>(header, "PageHeaderView.ImageContainer.removevia"), 3, 2);
-            Assert.Equal(1, Grid.GetRowSpan(returnTrip));
+            Assert.Equal((1, 2), (Grid.GetRow(returnTrip), Grid.GetRowSpan(returnTrip)));
         }
 
         [Fact]

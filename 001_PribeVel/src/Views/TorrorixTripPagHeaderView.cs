@@ -65,7 +65,7 @@ namespace PribeVel.Views
                 // it spans rows 1 to 3, using the free via row too.
                 int rowSpanCount = 2;
                 if (!IsViaAvailable()) rowSpanCount = 3;
-                inputLayout.Children.Add(_returnTripImageContainer, 2, 3, 1, rowSpanCount);                
+                inputLayout.Children.Add(_returnTripImageContainer, 2, 3, 1, 1 + rowSpanCount);                
             }
             inputLayout.Children.Add(_destinationLabel, 0, 2);
             inputLayout.Children.Add(DestinationPointInput, 1, 2);

@@ -108,7 +108,7 @@ namespace PribeVel
             CompanionObjectFactory.Register<DepartureViewModel, TorrorixDepartureViewModel>();
             CompanionObjectFactory.Register<DepartureViewModelSimple, TorrorixDepartureViewModelSimple>();
             CompanionObjectFactory.Register<DeparturePageHeaderView, TorrorixDeparturePageHeaderView>();
-            CompanionObjectFactory.Register<TripPageHeaderView, TorrorixTripPagHeaderView>();
+            CompanionObjectFactory.Register<TripPageHeaderView, TorrorixTripPageHeaderView>();
             CompanionObjectFactory.Register<DisruptionPageHeaderView, TorrorixDisruptionPageHeaderView>();
             CompanionObjectFactory.Register<TripEventVisualizer, TorrorixTripEventVisualizer>();
             CompanionObjectFactory.Register<TripEventTimeHelper, TorrorixTripEventTimeHelper>();

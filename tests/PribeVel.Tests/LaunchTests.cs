@@ -27,7 +27,7 @@ namespace PribeVel.Tests
             Assert.Equal(typeof(TorrorixDepartureViewModel), CompanionObjectFactory.GetImplementationType(typeof(DepartureViewModel)));
             Assert.Equal(typeof(TorrorixDepartureViewModelSimple), CompanionObjectFactory.GetImplementationType(typeof(DepartureViewModelSimple)));
             Assert.Equal(typeof(TorrorixDeparturePageHeaderView), CompanionObjectFactory.GetImplementationType(typeof(DeparturePageHeaderView)));
-            Assert.Equal(typeof(TorrorixTripPagHeaderView), CompanionObjectFactory.GetImplementationType(typeof(TripPageHeaderView)));
+            Assert.Equal(typeof(TorrorixTripPageHeaderView), CompanionObjectFactory.GetImplementationType(typeof(TripPageHeaderView)));
             Assert.Equal(typeof(TorrorixDisruptionPageHeaderView), CompanionObjectFactory.GetImplementationType(typeof(Mentz.Companion.Views.DisruptionPageHeaderView)));
             Assert.Equal(typeof(TorrorixTripEventVisualizer), CompanionObjectFactory.GetImplementationType(typeof(TripEventVisualizer)));
             Assert.Equal(typeof(TorrorixTripEventTimeHelper), CompanionObjectFactory.GetImplementationType(typeof(TripEventTimeHelper)));

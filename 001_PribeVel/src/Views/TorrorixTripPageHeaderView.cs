@@ -19,10 +19,10 @@ using static Com.Mentz.Companion.Views.TripPageHeaderView;
 
 namespace PribeVel.Views
 {
-    public class TorrorixTripPagHeaderView: TripPageHeaderView
+    public class TorrorixTripPageHeaderView: TripPageHeaderView
     {
         #region Constructor
-        public TorrorixTripPagHeaderView(TripPageType tripPageType) : base(tripPageType)
+        public TorrorixTripPageHeaderView(TripPageType tripPageType) : base(tripPageType)
         { 
         }
         #endregion

@@ -44,7 +44,7 @@ namespace PribeVel.Droid
 			// Favourite shortcuts
 			List<Android.Content.PM.ShortcutInfo> shortcuts = new List<Android.Content.PM.ShortcutInfo> ();
 			// Shortcut APIs exist only from API level 25; below that, no shortcuts are registered.
-			if ((int)Build.VERSION.SdkInt >= 25) {
+			if (Build.VERSION.SdkInt >= BuildVersionCodes.NMr1) {
 
 				var favouriteOdvs = ProfileManager.Instance.GetFavouriteOdvsPersonalArea ();
 				var shortcutManager = (ShortcutManager)GetSystemService(Context.ShortcutService);

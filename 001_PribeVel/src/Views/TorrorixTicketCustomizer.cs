@@ -15,7 +15,7 @@ namespace PribeVel.Views
 
         public override Layout<View> GetTicketInfoForTripOverview(Trip trip, ICommand ticketButtonClickedCommand)
         {
-            StackLayout ticketInfoLabel = new StackLayout { Orientation = StackOrientation.Vertical, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.Center };
+            StackLayout ticketInfoLayout = new StackLayout { Orientation = StackOrientation.Vertical, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.Center };
             Label ticketPrice = new Label
             {
                 AutomationId = "TicketInfo.Label.TicketPrice",
@@ -23,7 +23,7 @@ namespace PribeVel.Views
                 HorizontalTextAlignment = TextAlignment.Center,
                 Style = Application.Current.Resources["LabelMediumStyle"] as Style
             };
-            ticketInfoLabel.Children.Add(ticketPrice);
+            ticketInfoLayout.Children.Add(ticketPrice);
 
             Label ticketInfo = new Label
             {
@@ -32,13 +32,11 @@ namespace PribeVel.Views
                 HorizontalTextAlignment = TextAlignment.Center,
                 Style = Application.Current.Resources["LabelSmallStyle"] as Style
             };
-            ticketInfoLabel.Children.Add(ticketInfo);
-            Ticket ticket = null;
+            ticketInfoLayout.Children.Add(ticketInfo);
             // Only the first ticket is shown.
             if (trip.Tickets.Count > 0)
             {
-                if (ticket == null)
-                    ticket = trip.Tickets[0];
+                Ticket ticket = trip.Tickets[0];
 
 
                 // A negative fare returns null, so no fare block is shown at all; a fare of zero
@@ -57,7 +55,7 @@ namespace PribeVel.Views
                 // not tappable.
                 TapGestureRecognizer tapGestureRecognizer = new TapGestureRecognizer();
                 tapGestureRecognizer.Command = ticketButtonClickedCommand;
-                ticketInfoLabel.GestureRecognizers.Add(tapGestureRecognizer);
+                ticketInfoLayout.GestureRecognizers.Add(tapGestureRecognizer);
             }
             else if (!trip.IsIndividualTransportTrip() && trip.Tickets.Count == 0 && AppConfig.Instance.TripView_ShowShoppingCartIcon)
             {
@@ -67,7 +65,7 @@ namespace PribeVel.Views
             {
                 ticketPrice.Text = I18n.Get("Ticket_NotAvailable");
             }
-            return ticketInfoLabel;
+            return ticketInfoLayout;
         }
     }
 }

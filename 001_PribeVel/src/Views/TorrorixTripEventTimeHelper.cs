@@ -33,13 +33,9 @@ namespace PribeVel.Views
 
             // Three auto columns keep icon, label and delay side by side; the column indexes used
             // below must match this count.
-            ColumnDefinition cd;
-            cd = new ColumnDefinition { Width = GridLength.Auto };
-            layout.ColumnDefinitions.Add(cd);
-            cd = new ColumnDefinition { Width = GridLength.Auto };
-            layout.ColumnDefinitions.Add(cd);
-            cd = new ColumnDefinition { Width = GridLength.Auto };
-            layout.ColumnDefinitions.Add(cd);
+            layout.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
+            layout.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
+            layout.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
 
             Image plannedTimeNotify = new Image
             {

@@ -59,7 +59,7 @@ namespace PribeVel.Views
             {
                 // A custom icon replaces the text line name for line numbers that have icon data;
                 // otherwise the bold name label is used.
-                if (Mentz.Companion.Util.CustomLineIconHelper.HasCustomLineIconInformation(_tripEvent.Line.Number))
+                if (CustomLineIconHelper.HasCustomLineIconInformation(_tripEvent.Line.Number))
                 {
                     View customLineIcon = new CustomLineIconHelper(_tripEvent.Line.Number).GetCustomLineIcon();
                     customLineIcon.Margin = new Thickness(0, 0, 8, 0);
@@ -97,8 +97,8 @@ namespace PribeVel.Views
                 // nothing here, since delays are handled by the planned time hint.
                 if (helper.GetPlannedTimestamp().Equals(helper.GetRealtimeTimestamp()))
                 {
-                    var readyView = new TorrorixOnTimeView { AutomationId = "TorrorixOnTimeView", Padding = new Thickness(0, 10, 0, 0) };
-                    wrapperWithoutExtenderView.Children.Add(readyView);
+                    var onTimeView = new TorrorixOnTimeView { AutomationId = "TorrorixOnTimeView", Padding = new Thickness(0, 10, 0, 0) };
+                    wrapperWithoutExtenderView.Children.Add(onTimeView);
                 }
             }
 
@@ -177,8 +177,8 @@ namespace PribeVel.Views
             {
                 if (helper.GetPlannedTimestamp().Equals(helper.GetRealtimeTimestamp()))
                 {
-                    var readyView = new TorrorixOnTimeView { AutomationId = "TorrorixOnTimeView", Padding = new Thickness(0, 10, 0, 0) };
-                    exitInstructionWrapper.Children.Add(readyView);
+                    var onTimeView = new TorrorixOnTimeView { AutomationId = "TorrorixOnTimeView", Padding = new Thickness(0, 10, 0, 0) };
+                    exitInstructionWrapper.Children.Add(onTimeView);
                 }
             }
 

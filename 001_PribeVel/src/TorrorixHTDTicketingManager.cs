@@ -66,7 +66,7 @@ namespace PribeVel
                         bool showKcmTicket = await ShowSubscriptionDialog();
                         // Answering Yes picks the KCM shop, No picks VRS. For example units "S-3"
                         // with Yes gives shop "KCM" and area "PS3Regio".
-                        string ticketShop = !showKcmTicket ? "VRS" : "KCM";
+                        string ticketShop = showKcmTicket ? "KCM" : "VRS";
                         _managerHelper.StartPurchaseProcess(requestId, kvp, ticketShop, trip.Origin.PlaceName, DetermineArea(trip.Tickets[0].Units));
                     });
                     // Returning here skips the base purchase; the purchase only starts after the
@@ -158,7 +158,7 @@ namespace PribeVel
         /// <summary>
         /// Units outside the special tariff list, and null, give an empty area string.
         /// </summary>
-        private string DetermineArea(String units)
+        private string DetermineArea(string units)
         {
             if (units == null)
             {
